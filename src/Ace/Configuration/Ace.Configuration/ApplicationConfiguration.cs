@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.CompilerServices;
+using Ace.Configuration.Sources;
+using Support;
+
+namespace Ace.Configuration
+{
+	public class ApplicationConfiguration
+		: IApplicationConfiguration
+	{
+		private readonly IConfigurationSourceCache _SourceCache;
+
+		public IConfigurationSource Source => _SourceCache.Source;
+
+		public ApplicationConfiguration(IConfigurationSource confugurationSource)
+		{
+			_SourceCache = new ConfigurationSourceCache();
+			_SourceCache.SetSource(confugurationSource);
+		}
+
+		public T GetSection<T>(string name)
+		{
+			if (Source == null)
+				throw new Exception(StringTable.GetNullSectionMessage());
+			
+			return Source.GetSection<T>(name);
+		}
+
+		public void SetSource(IConfigurationSource confugurationSource) => _SourceCache.SetSource(confugurationSource);
+	}
+}

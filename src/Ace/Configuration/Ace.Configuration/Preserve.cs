@@ -1,0 +1,6 @@
+namespace Ace.Configuration
+{
+	public class Preserve
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace Ace.Configuration.Ace.Configuration
+{
+	[ScriptImport]
+	public class Preserve
+	{
+	}
+}
