@@ -1,0 +1,7 @@
+namespace Ace.Configuration.Sources
+{
+	public interface IConfigurationSource
+	{
+		T GetSection<T>(string name);
+	}
+}
