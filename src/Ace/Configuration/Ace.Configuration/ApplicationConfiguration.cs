@@ -12,10 +12,10 @@ namespace Ace.Configuration
 
 		public IConfigurationSource Source => _SourceCache.Source;
 
-		public ApplicationConfiguration(IConfigurationSource confugurationSource)
+		public ApplicationConfiguration(IConfigurationSource configurationSource)
 		{
 			_SourceCache = new ConfigurationSourceCache();
-			_SourceCache.SetSource(confugurationSource);
+			_SourceCache.SetSource(configurationSource);
 		}
 
 		public T GetSection<T>(string name)
@@ -26,6 +26,6 @@ namespace Ace.Configuration
 			return Source.GetSection<T>(name);
 		}
 
-		public void SetSource(IConfigurationSource confugurationSource) => _SourceCache.SetSource(confugurationSource);
+		public void SetSource(IConfigurationSource configurationSource) => _SourceCache.SetSource(configurationSource);
 	}
 }
