@@ -21,7 +21,7 @@ namespace Ace.Configuration
 		public T GetSection<T>(string name)
 		{
 			if (Source == null)
-				throw new Exception(StringTable.GetNullSectionMessage());
+				throw new Exception(StringTable.GetEmptySourceMessage());
 			
 			return Source.GetSection<T>(name);
 		}

@@ -34,12 +34,12 @@ namespace Support
 			return cache[3] ?? Decode(3, 38, 3);
 		}
 
-		public static string GetNullSectionMessage()
+		public static string GetEmptySourceMessage()
 		{
 			return cache[4] ?? Decode(4, 41, 29);
 		}
 
-		public static string GetNullSourceMessage()
+		public static string GetNullSectionsMessage()
 		{
 			return cache[5] ?? Decode(5, 70, 36);
 		}

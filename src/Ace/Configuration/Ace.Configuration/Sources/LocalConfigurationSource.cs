@@ -11,7 +11,7 @@ namespace Ace.Configuration.Sources
 		public LocalConfigurationSource(IDictionary<string, object> configurationSections)
 		{
 			if (configurationSections == null)
-				throw new Exception(StringTable.GetNullSourceMessage());
+				throw new Exception(StringTable.GetNullSectionsMessage());
 
 			_configurationSections = configurationSections;
 		}
